@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -1147,11 +1148,30 @@ namespace FormsApp
 				control.Location = new Point(x, y);
 				y += control.Height + 6;
 			}
+			usernameLabel.Text = "&User name";
+			passwordLabel.Text = "&Password";
+			okButton.Text = "&OK";
+			cancelButton.Text = "&Cancel";
+			passwordTextBox.PasswordChar = '*';
+			okButton.Click += OK_Click;
+			cancelButton.Click += Cancel_Click;
+			AcceptButton = okButton;
+			CancelButton = cancelButton;
 			AutoScroll = true;
 			ClientSize = new Size(1260, 940);
 			Name = "MainForm";
 			Text = "MainForm";
 			ResumeLayout(false);
+		}
+
+		private void OK_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void Cancel_Click(object sender, EventArgs e)
+		{
+			Close();
 		}
 	}
 }

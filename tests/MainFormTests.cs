@@ -40,5 +40,28 @@ namespace FormsApp.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void SignInMasksThePasswordAndOkOrCancelClosesTheForm()
+		{
+			MainForm form = new MainForm();
+			form.Show();
+			TextBox username = (TextBox)form.Controls["UsernameTextBox"];
+			TextBox password = (TextBox)form.Controls["PasswordTextBox"];
+			username.Text = "user";
+			password.Text = "secret";
+			Assert.Equal('*', password.PasswordChar);
+			Assert.Equal("secret", password.Text);
+			Assert.Equal('\0', username.PasswordChar);
+			Assert.Same(form.Controls["OK"], form.AcceptButton);
+			((Button)form.Controls["OK"]).PerformClick();
+			Assert.True(form.IsDisposed);
+
+			form = new MainForm();
+			form.Show();
+			Assert.Same(form.Controls["Cancel"], form.CancelButton);
+			((Button)form.Controls["Cancel"]).PerformClick();
+			Assert.True(form.IsDisposed);
+		}
 	}
 }
